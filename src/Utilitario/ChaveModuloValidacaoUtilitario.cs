@@ -1,0 +1,256 @@
+using System;
+
+namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Utilitario
+{
+    public static class ChaveModuloValidacaoUtilitario
+    {
+        /// <summary>
+        /// Weights cycle 2..9 from the rightmost digit leftwards. For "12" the weights are "32",
+        /// the sum is 1*3+2*2=7 and the digit is 10-7=3. A sum ending in 0 gives 0.
+        /// </summary>
+        public static int Modulo10DigitoVerificador(string numero)
+        {
+            string variavel = string.Empty;
+            int soma = 0;
+            int funcao = 2;
+            int resto;
+
+            for (int i = 0; i <= numero.Length - 1; i++)
+            {
+                // Prepending means the last digit of numero always gets weight 2.
+                variavel = funcao.ToString() + variavel;
+
+                if (funcao == 9)
+                {
+                    funcao = 2;
+                }
+                else
+                {
+                    funcao += 1;
+                }
+            }
+
+            for (int i = 0; i <= numero.Length - 1; i++)
+            {
+                // Every character of numero must be a digit, or int.Parse throws.
+                soma += int.Parse(numero.Substring(i, 1).ToString()) * int.Parse(variavel.Substring(i, 1).ToString());
+            }
+
+            resto = 10 - (soma % 10);
+
+            if (resto >= 10)
+            {
+                resto = 0;
+            }
+
+            return resto;
+        }
+
+        /// <summary>
+        /// Same weights as the modulo 10 form, but the digit is sum*10 mod 11. For "12" the sum is
+        /// 7 and 70%11=4. A result of 10 becomes 0.
+        /// </summary>
+        public static int Modulo11DigitoVerificador(string numero)
+        {
+            string variavel = "";
+            int soma = 0;
+            int funcao = 2;
+            int resto;
+
+            for (int i = 0; i <= numero.Length - 1; i++)
+            {
+                variavel = funcao.ToString() + variavel;
+
+                if (funcao == 9)
+                {
+                    funcao = 2;
+                }
+                else
+                {
+                    funcao += 1;
+                }
+            }
+
+            for (int i = 0; i <= numero.Length - 1; i++)
+            {
+                soma += int.Parse(numero.Substring(i, 1).ToString()) * int.Parse(variavel.Substring(i, 1).ToString());
+            }
+
+            resto = soma * 10 % 11;
+
+            if (resto >= 10)
+            {
+                resto = 0;
+            }
+
+            return resto;
+        }
+
+        /// <summary>
+        /// Only the first 8 characters are weighted, so numero needs at least 8 characters. Weights
+        /// run 7 down to 0 from left to right, because the counter starts at 0 and is prepended.
+        /// </summary>
+        public static int Modulo9DigitoVerificador(string numero)
+        {
+            string variavel = string.Empty;
+            int soma = 0;
+            int funcao = 0;
+
+            for (int i = 0; i <= numero.Substring(0, 8).Length - 1; i++)
+            {
+                variavel = funcao.ToString() + variavel;
+
+                if (funcao == 8)
+                {
+                    funcao = 1;
+                }
+                else
+                {
+                    funcao += 1;
+                }
+            }
+
+            for (int i = 0; i <= numero.Substring(0, 8).Length - 1; i++)
+            {
+                soma += int.Parse(numero.Substring(i, 1).ToString()) * int.Parse(variavel.Substring(i, 1).ToString());
+            }
+
+            return soma % 9;
+        }
+
+        /// <summary>
+        /// Weights cycle from contadorMinimo to contadorMaximo, and totalInicial is added to the
+        /// weighted sum. contadorMaximo must stay at or below 9, because each weight is read back
+        /// as a single character.
+        /// </summary>
+        public static int Modulo11DigitoVerificador(string numero, int contadorMinimo, int contadorMaximo, int totalInicial, string dOUe)
+        {
+            string literal = string.Empty;
+            int literalContador = contadorMinimo;
+            int literalTotal = totalInicial;
+            int resto;
+
+            for (int i = 0; i <= numero.Length - 1; i++)
+            {
+                // "D" appends, so the leftmost digit gets contadorMinimo. Any other value
+                // prepends, so the rightmost digit gets it.
+                if (dOUe.ToUpper() == "D")
+                {
+                    literal += literalContador.ToString();
+                }
+                else
+                {
+                    literal = literalContador.ToString() + literal;
+                }
+
+                if (literalContador == contadorMaximo)
+                {
+                    literalContador = contadorMinimo;
+                }
+                else
+                {
+                    literalContador += 1;
+                }
+            }
+
+            for (int i = 0; i <= numero.Length - 1; i++)
+            {
+                literalTotal += int.Parse(numero.Substring(i, 1).ToString()) * int.Parse(literal.Substring(i, 1).ToString());
+            }
+
+            resto = literalTotal * 10 % 11;
+
+            if (resto >= 10)
+            {
+                resto = 0;
+            }
+
+            return resto;
+        }
+
+        /// <summary>
+        /// Parametrised modulo 10. It has the same weight rules as the modulo 11 overload, and a
+        /// result of 10 becomes 0.
+        /// </summary>
+        public static int Modulo10DigitoVerificador(string numero, int contadorMinimo, int ContadorMaximo, int totalInicial, string dOUe)
+        {
+            string literal = string.Empty;
+            int literalContador = contadorMinimo;
+            int literalTotal = totalInicial;
+            int quociente;
+
+            for (int i = 0; i <= numero.Length - 1; i++)
+            {
+                if (dOUe.ToUpper() == "D")
+                {
+                    literal += literalContador.ToString();
+                }
+                else
+                {
+                    literal = literalContador.ToString() + literal;
+                }
+
+                if (literalContador == ContadorMaximo)
+                {
+                    literalContador = contadorMinimo;
+                }
+                else
+                {
+                    literalContador += 1;
+                }
+            }
+
+            for (int i = 0; i <= numero.Length - 1; i++)
+            {
+                literalTotal += int.Parse(numero.Substring(i, 1).ToString()) * int.Parse(literal.Substring(i, 1).ToString());
+            }
+
+            quociente = 10 - (literalTotal % 10);
+
+            if (quociente >= 10)
+            {
+                quociente = 0;
+            }
+
+            return quociente;
+        }
+
+        /// <summary>
+        /// Parametrised modulo 9 over the first 8 characters only, which must exist.
+        /// </summary>
+        public static int Modulo9DigitoVerificador(string numero, int contadorMinimo, int contadorMaximo, int totalInicial, string dOUe)
+        {
+            string literal = string.Empty;
+            int literalContador = contadorMinimo;
+            int literalTotal = totalInicial;
+
+            for (int i = 0; i <= numero.Substring(0, 8).Length - 1; i++)
+            {
+                if (dOUe.ToUpper() == "D")
+                {
+                    literal += literalContador.ToString();
+                }
+                else
+                {
+                    literal = literalContador.ToString() + literal;
+                }
+
+                if (literalContador == contadorMaximo)
+                {
+                    literalContador = contadorMinimo;
+                }
+                else
+                {
+                    literalContador += 1;
+                }
+            }
+
+            for (int i = 0; i <= numero.Substring(0, 8).Length - 1; i++)
+            {
+                literalTotal += int.Parse(numero.Substring(i, 1).ToString()) * int.Parse(literal.Substring(i, 1).ToString());
+            }
+
+            return literalTotal % 9;
+        }
+    }
+}
