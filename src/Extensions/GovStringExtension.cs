@@ -8,7 +8,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Extensions
         /// <summary>
         /// Decodes bytes as UTF-8 with no BOM check.
         /// </summary>
-        public static string GovAsStringUTF8(byte[] characters)
+        public static string GovAsStringUTF8(this byte[] characters)
         {
             UTF8Encoding encoding = new UTF8Encoding();
             string constructedString = encoding.GetString(characters);

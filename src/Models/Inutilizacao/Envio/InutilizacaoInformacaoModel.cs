@@ -1,6 +1,6 @@
 using System;
 using System.Xml.Serialization;
-using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Enums.DocumentoEletronicoEnum;
+using static WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Enums.DocumentoEletronicoEnum;
 using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Resources;
 using WelleNix.Ferramentas.Extensoes;
 

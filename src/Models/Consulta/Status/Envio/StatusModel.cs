@@ -1,4 +1,4 @@
-using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Enums.DocumentoEletronicoEnum;
+using static WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Enums.DocumentoEletronicoEnum;
 using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Resources;
 using WelleNix.Ferramentas.Extensoes;
 using System;
