@@ -8,7 +8,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Evento.Envio
     /// Modelo para transmissão de evento do <see cref="XmlRootAttribute" /> 'evento'.
     /// </summary>
     [Serializable]
-    [XmlRoot(ElementName = DocumentoEletronicoResource.GovElementoEvento)]
+    [XmlRoot(ElementName = DocumentoEletronicoResource.GovElementoEvento, Namespace = DocumentoEletronicoResource.GovPortalNacionalResource)]
     public class EventoNotaModel
     {
         /// <summary>
@@ -16,8 +16,8 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Evento.Envio
         /// </summary>
         public EventoNotaModel()
         {
-            // XmlRoot sets no namespace for evento. The empty-prefix default below is what places
-            // the serialized event in the portal namespace.
+            // XmlRoot places evento in the portal namespace, so events read back from the portal
+            // are accepted.
             xmlns = new XmlSerializerNamespaces();
             // The empty prefix makes the serializer write the portal namespace as the plain
             // default xmlns on the root, with no generated prefix.

@@ -22,12 +22,9 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Base
 		public XmlSerializerNamespaces xmlns;
 
 		[XmlElement(ElementName = "infEvento")]
-		public EventoNotaInformacaoDetalheModel InformacaoNotaEvento { get; set; }
+		public EventoNotaInformacaoModel InformacaoNotaEvento { get; set; }
 
-		/// <summary>
-		/// The attribute is named after the property, "Versao", because no name is given.
-		/// </summary>
-		[XmlAttribute]
+		[XmlAttribute("versao")]
 		public string Versao { get; set; }
 
 		public NotaImportarEventoModel()

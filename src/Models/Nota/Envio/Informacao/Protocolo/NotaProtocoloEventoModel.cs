@@ -4,28 +4,27 @@ using System.Xml.Serialization;
 namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Informacao.Protocolo
 {
     /// <summary>
-    /// Most fields here serialize as XML attributes, while cOrgao, tpEvento, nSeqEvento, CNPJDest
-    /// and dhRegEvento serialize as child elements. Switching a property between XmlAttribute and
-    /// XmlElement changes where it is read from on deserialization.
+    /// Every field is a child element of infEvento in the event reply. Switching a property between
+    /// XmlAttribute and XmlElement changes where it is read from on deserialization.
     /// </summary>
     [Serializable]
     public class NotaProtocoloEventoModel
     {
         /// <summary>
-        /// Defaults of string.Empty mean every attribute and element is written even when unset, as
-        /// an empty value.
+        /// Defaults of string.Empty mean every element is written even when unset, as an empty
+        /// value.
         /// </summary>
-        [XmlAttribute("tpAmb")]
+        [XmlElement(ElementName = "tpAmb")]
         public string TipoAmbiente { get; set; } = string.Empty;
-        [XmlAttribute("verAplic")]
+        [XmlElement(ElementName = "verAplic")]
         public string VersaoAplicacao { get; set; } = string.Empty;
         [XmlElement(ElementName = "cOrgao")]
         public string CodigoOrgao { get; set; } = string.Empty;
-        [XmlAttribute("cStat")]
+        [XmlElement(ElementName = "cStat")]
         public string CodigoStatus { get; set; } = string.Empty;
-        [XmlAttribute("xMotivo")]
+        [XmlElement(ElementName = "xMotivo")]
         public string DescricaoMotivo { get; set; } = string.Empty;
-        [XmlAttribute("chNFe")]
+        [XmlElement(ElementName = "chNFe")]
         public string Chave { get; set; } = string.Empty;
         [XmlElement(ElementName = "tpEvento")]
         public string TipoEvento { get; set; } = string.Empty;
@@ -35,7 +34,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Informacao
         public string CNPJDestinatario { get; set; } = string.Empty;
         [XmlElement(ElementName = "dhRegEvento")]
         public string DataHoraRegistroEvento { get; set; } = string.Empty;
-        [XmlAttribute("nProt")]
+        [XmlElement(ElementName = "nProt")]
         public string NumeroProtocolo { get; set; } = string.Empty;
     }
 }

@@ -4,8 +4,8 @@ using System.Xml.Serialization;
 namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Informacao.Protocolo
 {
     /// <summary>
-    /// All values are attributes, so this element carries no child content. The string.Empty
-    /// defaults make every attribute appear even when it is empty.
+    /// Id is an attribute; the other values are the child elements of infProt. The string.Empty
+    /// defaults make every one appear even when it is empty.
     /// </summary>
     [Serializable]
     public class NotaProtocoloModel
@@ -13,31 +13,31 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Informacao
         [XmlAttribute("Id")]
         public string Id { get; set; } = string.Empty;
 
-        [XmlAttribute("tpAmb")]
+        [XmlElement(ElementName = "tpAmb")]
         public string TipoAmbiente { get; set; } = string.Empty;
 
-        [XmlAttribute("verAplic")]
+        [XmlElement(ElementName = "verAplic")]
         public string VersaoAplicacao { get; set; } = string.Empty;
 
-        [XmlAttribute("chNFe")]
+        [XmlElement(ElementName = "chNFe")]
         public string Chave { get; set; } = string.Empty;
 
-        [XmlAttribute("dhRecbto")]
+        [XmlElement(ElementName = "dhRecbto")]
         public string DataHoraRecebimento { get; set; } = string.Empty;
 
-        [XmlAttribute("nProt")]
+        [XmlElement(ElementName = "nProt")]
         public string NumeroProtocolo { get; set; } = string.Empty;
 
         /// <summary>
         /// "digVal" is kept under its XML name. The value is stored as received.
         /// </summary>
-        [XmlAttribute("digVal")]
+        [XmlElement(ElementName = "digVal")]
         public string DigVal { get; set; } = string.Empty;
 
-        [XmlAttribute("cStat")]
+        [XmlElement(ElementName = "cStat")]
         public string CodigoStatus { get; set; } = string.Empty;
 
-        [XmlAttribute("xMotivo")]
+        [XmlElement(ElementName = "xMotivo")]
         public string DescricaoMotivo { get; set; } = string.Empty;
 
     }
