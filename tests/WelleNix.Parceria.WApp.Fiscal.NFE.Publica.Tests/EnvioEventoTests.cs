@@ -16,9 +16,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Tests
             envio.DefinirDocumentoLoteNumero("7");
             envio = new EnvioEventoNotaLoteConstrutor(envio).GerarDocumentoLote();
 
-            XmlNamespaceManager nomes = new XmlNamespaceManager(envio.DocumentoLote.NameTable);
-            nomes.AddNamespace("n", Fabrica.Portal);
-            nomes.AddNamespace("ds", "http://www.w3.org/2000/09/xmldsig#");
+            XmlNamespaceManager nomes = Fabrica.Nomes(envio.DocumentoLote);
             string id = "ID110111" + Fabrica.Chave() + "01";
             Assert.True(envio.Assinado);
             Assert.Equal("110111", envio.Documento.SelectSingleNode("/n:evento/n:infEvento/n:tpEvento", nomes).InnerText);

@@ -15,14 +15,6 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Tests
     {
         private const string UrlQRCode = "https://nfce.exemplo/qrcode?p=";
 
-        private static XmlNamespaceManager Nomes(XmlDocument documento)
-        {
-            XmlNamespaceManager nomes = new XmlNamespaceManager(documento.NameTable);
-            nomes.AddNamespace("n", Fabrica.Portal);
-            nomes.AddNamespace("ds", "http://www.w3.org/2000/09/xmldsig#");
-            return nomes;
-        }
-
         private static string Hash(string texto)
         {
             return Convert.ToHexString(SHA1.HashData(Encoding.ASCII.GetBytes(texto)));
@@ -32,7 +24,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Tests
         public void GerarDocumento_escreve_a_NFe_no_namespace_do_portal()
         {
             EnvioNotaModel envio = new EnvioNotaConstrutor(Fabrica.Nota(), string.Empty, false).GerarDocumento();
-            XmlNamespaceManager nomes = Nomes(envio.Documento);
+            XmlNamespaceManager nomes = Fabrica.Nomes(envio.Documento);
 
             XmlElement informacao = (XmlElement)envio.Documento.SelectSingleNode("/n:NFe/n:infNFe", nomes);
             Assert.NotNull(informacao);
@@ -51,7 +43,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Tests
 
             envio = new EnvioNotaAssinarConstrutor(Fabrica.Certificado, envio).GerarDocumentoAssinado(false);
 
-            XmlNamespaceManager nomes = Nomes(envio.DocumentoAssinado);
+            XmlNamespaceManager nomes = Fabrica.Nomes(envio.DocumentoAssinado);
             Assert.True(envio.Assinado);
             Assert.Single(envio.DocumentoAssinado.SelectNodes("/n:NFe/ds:Signature", nomes));
             Assert.Equal("#NFe" + Fabrica.Chave(), ((XmlElement)envio.DocumentoAssinado.SelectSingleNode("//ds:Reference", nomes)).GetAttribute("URI"));
@@ -103,7 +95,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Tests
 
             envio = new EnvioNotaAssinarConstrutor(Fabrica.Certificado, nota, envio, UrlQRCode, 2, "1", "CSC123").GerarDocumentoAssinado(true);
 
-            XmlNamespaceManager nomes = Nomes(envio.DocumentoAssinado);
+            XmlNamespaceManager nomes = Fabrica.Nomes(envio.DocumentoAssinado);
             string chave = Fabrica.Chave("65", 1);
             Assert.True(envio.Assinado);
             Assert.Equal(UrlQRCode + chave + "|2|2|1|" + Hash(chave + "|2|2|1" + "CSC123"), envio.QRCode);
@@ -123,7 +115,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Tests
 
             envio = new EnvioNotaLoteConstrutor(envio).GerarDocumentoLote();
 
-            XmlNamespaceManager nomes = Nomes(envio.DocumentoLote);
+            XmlNamespaceManager nomes = Fabrica.Nomes(envio.DocumentoLote);
             Assert.Equal("4.00", envio.DocumentoLote.SelectSingleNode("/n:enviNFe/@versao", nomes).Value);
             Assert.Equal("123", envio.DocumentoLote.SelectSingleNode("/n:enviNFe/n:idLote", nomes).InnerText);
             Assert.Equal("1", envio.DocumentoLote.SelectSingleNode("/n:enviNFe/n:indSinc", nomes).InnerText);

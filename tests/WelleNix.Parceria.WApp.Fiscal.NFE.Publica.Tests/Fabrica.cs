@@ -86,6 +86,17 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Tests
         }
 
         /// <summary>
+        /// Prefixes n for the portal namespace and ds for XML-DSig, for XPath over the documents.
+        /// </summary>
+        public static XmlNamespaceManager Nomes(XmlDocument documento)
+        {
+            XmlNamespaceManager nomes = new XmlNamespaceManager(documento.NameTable);
+            nomes.AddNamespace("n", Portal);
+            nomes.AddNamespace("ds", SignedXml.XmlDsigNamespaceUrl);
+            return nomes;
+        }
+
+        /// <summary>
         /// Checks every Signature of the document against the certificate.
         /// </summary>
         public static bool AssinaturasValidas(XmlDocument documento)

@@ -20,8 +20,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Tests
             XmlDocument documento = new XmlDocument();
             documento.LoadXml(Encoding.UTF8.GetString(escrita.ToArray()));
 
-            XmlNamespaceManager nomes = new XmlNamespaceManager(documento.NameTable);
-            nomes.AddNamespace("n", Fabrica.Portal);
+            XmlNamespaceManager nomes = Fabrica.Nomes(documento);
             Assert.Equal("4.00", documento.SelectSingleNode("/n:consStatServ/@versao", nomes).Value);
             Assert.Equal("2", documento.SelectSingleNode("/n:consStatServ/n:tpAmb", nomes).InnerText);
             Assert.Equal("35", documento.SelectSingleNode("/n:consStatServ/n:cUF", nomes).InnerText);
