@@ -70,9 +70,9 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Construtores
                         // The new Signature is added as the last child of the event, after
                         // infEvento.
                         ElementNode.ParentNode.AppendChild(FragmentDocumentoAssinado);
-                        XmlNodeList DigestElements = EnvioEvento.DocumentoAssinado.GetElementsByTagName(DocumentoEletronicoResource.GovPalavraReservada_DigestValue);
-                        // This takes the first DigestValue in the whole document, so with several
-                        // events every pass records the first event's digest.
+                        XmlNodeList DigestElements = XmlElementoAssinar.GetElementsByTagName(DocumentoEletronicoResource.GovPalavraReservada_DigestValue);
+                        // The digest is read from the signature just computed, so each pass records
+                        // its own event's digest.
                         EnvioEvento.DefinirDigestValue(DigestElements[0].InnerText);
                     }
                     EnvioEvento.DefinirAssinado(true);

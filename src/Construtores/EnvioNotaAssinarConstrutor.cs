@@ -124,10 +124,9 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Construtores
 
                         XmlNodeList xmlListaDigestValues = null;
 
-                        xmlListaDigestValues = EnvioNota.DocumentoAssinado.GetElementsByTagName(DocumentoEletronicoResource.GovPalavraReservada_DigestValue);
-                        // This takes the first DigestValue in the whole document, not the one just
-                        // appended. With several signed elements every pass stores the first
-                        // element's digest.
+                        xmlListaDigestValues = xmlDigitalSign.GetElementsByTagName(DocumentoEletronicoResource.GovPalavraReservada_DigestValue);
+                        // The digest is read from the signature just computed, so each pass stores
+                        // its own element's digest.
                         EnvioNota.DefinirDigestValue(xmlListaDigestValues[0].InnerText);
 
 
@@ -219,7 +218,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Construtores
                                                                 Nota.InformacaoNota.Id.Replace(DocumentoEletronicoResource.GovPalavraReservada_NFe, string.Empty),
                                                                 URLQRCodeVersao,
                                                                 int.Parse(Nota.InformacaoNota.Identificacao.TipoAmbiente),
-                                                                DateTime.Parse(Nota.InformacaoNota.Identificacao.DataHoraEmissao).Day,
+                                                                DateTimeOffset.Parse(Nota.InformacaoNota.Identificacao.DataHoraEmissao).Day,
                                                                 Nota.InformacaoNota.Total.TotalICMS.ValorTotalNota,
                                                                 EnvioNota.DigestValue,
                                                                 int.Parse(CSCId),

@@ -21,7 +21,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Extensions
         public static string GovAsStringHash(this string String)
         {
             var Text = new ASCIIEncoding().GetBytes(String);
-            var HashBox = new SHA1CryptoServiceProvider();
+            using var HashBox = new SHA1CryptoServiceProvider();
             var Result = HashBox.ComputeHash(Text);
             return System.BitConverter.ToString(Result).Replace("-", "");
         }

@@ -24,7 +24,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Utilitario
 
                 if (Arquivo == true)
                 {
-                    var fs = new FileStream(Arquivo_Xml_NFE, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+                    using var fs = new FileStream(Arquivo_Xml_NFE, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     XmlDoc.Load(fs);
                 }
                 else

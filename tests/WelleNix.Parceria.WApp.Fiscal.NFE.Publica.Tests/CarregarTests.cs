@@ -52,6 +52,14 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Tests
             return caminho;
         }
 
+        /// <summary>
+        /// Opens the file exclusively, which fails while a loader still holds it open.
+        /// </summary>
+        private static void AssertLiberado(string caminho)
+        {
+            File.Open(caminho, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+        }
+
         [Fact]
         public void Nota_carrega_do_arquivo_e_do_texto()
         {
@@ -60,7 +68,11 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Tests
             EnvioNotaModel envio = new EnvioNotaConstrutor(nfce, string.Empty, false).GerarDocumento();
             envio = new EnvioNotaAssinarConstrutor(Fabrica.Certificado, nfce, envio, "https://nfce.exemplo/qrcode?p=", 2, "1", "CSC123").GerarDocumentoAssinado(true);
 
-            NotaImportarModel doArquivo = new NotaCarregarUtilitario().Carrega_Nota(Arquivo(NotaProcessada(out _)));
+            string caminho = Arquivo(NotaProcessada(out _));
+            NotaImportarModel doArquivo = new NotaCarregarUtilitario().Carrega_Nota(caminho);
+            AssertLiberado(caminho);
+            Assert.Equal("NFe" + Chave, new NotaInicializaModel().Nota(caminho).InformacaoNota.Id);
+            AssertLiberado(caminho);
             var doTexto = new NotaInicializaModel().Nota(envio.DocumentoAssinado.OuterXml, false);
 
             Assert.Equal("NFe" + Chave, doArquivo.InformacaoNota.Id);
@@ -76,7 +88,11 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Tests
         {
             string documento = NotaProcessada(out string digestValue);
 
-            NotaImportarProtocoloModel doArquivo = new NotaCarregarProtocoloUtilitario().Carrega_Nota_Protocolo(Arquivo(documento));
+            string caminho = Arquivo(documento);
+            NotaImportarProtocoloModel doArquivo = new NotaCarregarProtocoloUtilitario().Carrega_Nota_Protocolo(caminho);
+            AssertLiberado(caminho);
+            Assert.Equal("135260000000001", new NotaInicializaModel().NotaProtocolo(caminho).Protocolo.NumeroProtocolo);
+            AssertLiberado(caminho);
             var doTexto = new NotaInicializaModel().NotaProtocolo(documento, false);
 
             Assert.Equal("ID135260000000001", doArquivo.Protocolo.Id);
@@ -94,7 +110,9 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Tests
         {
             string documento = EventoProcessado();
 
-            NotaImportarEventoModel doArquivo = new NotaCarregarEventoUtilitario().Carrega_Nota_Evento(Arquivo(documento));
+            string caminho = Arquivo(documento);
+            NotaImportarEventoModel doArquivo = new NotaCarregarEventoUtilitario().Carrega_Nota_Evento(caminho);
+            AssertLiberado(caminho);
             var doTexto = new EventoNotaInicializaModel().Evento(documento, false);
 
             Assert.Equal("1.00", doArquivo.Versao);
@@ -111,7 +129,9 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Tests
         {
             string documento = EventoProcessado();
 
-            NotaImportarProtocoloEventoModel doArquivo = new NotaCarregarProtocoloEventoUtilitario().Carrega_Nota_Protocolo_Evento(Arquivo(documento));
+            string caminho = Arquivo(documento);
+            NotaImportarProtocoloEventoModel doArquivo = new NotaCarregarProtocoloEventoUtilitario().Carrega_Nota_Protocolo_Evento(caminho);
+            AssertLiberado(caminho);
             var doTexto = new EventoNotaInicializaModel().EventoProtocolo(documento, false);
 
             Assert.Equal("135", doArquivo.InformacaoNotaEvento.CodigoStatus);

@@ -6,6 +6,12 @@ using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Construtores;
 using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Base;
 using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio;
 using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Base;
+using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Informacao.Autorizados;
+using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Informacao.Exportacao;
+using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Informacao.Item.Imposto.Base;
+using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Informacao.Item.Imposto.CIDE;
+using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Informacao.Item.Imposto.ICMS;
+using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Informacao.Item.Produto;
 using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Utilitario;
 using Xunit;
 
@@ -34,6 +40,33 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Tests
             Assert.Equal("150.00", informacao.SelectSingleNode("n:total/n:ICMSTot/n:vNF", nomes).InnerText);
             Assert.True(envio.Validado);
             Assert.NotSame(envio.Documento, envio.DocumentoAssinado);
+        }
+
+        [Fact]
+        public void GerarDocumento_segue_os_nomes_e_a_ordem_do_leiaute()
+        {
+            NotaModel nota = Fabrica.Nota();
+            nota.InformacaoNota.AutorizadosUtilizarArquivoXML = new[] { new NotaAutorizadosModel { CNPJ = "11111111000191" }, new NotaAutorizadosModel { CPF = "12345678909" } };
+            nota.InformacaoNota.Exportacao = new NotaExportacaoModel { UnidadeFederativaSaidaPais = "SP", DescricaoLocalEmbarque = "PORTO DE SANTOS" };
+            NotaItemProdutoModel produto = nota.InformacaoNota.Itens[0].ProdutoServico;
+            produto.CodigoBeneficioFiscal = "SP000001";
+            produto.CreditoPresumido = new NotaItemProdutoCreditoPresumidoModel { CodigoCreditoPresumido = "SP000002", AliquotaCreditoPresumido = "1.0000", ValorCreditoPresumido = "1.50" };
+            produto.NumeroPedido = "PED1";
+            produto.Combustivel = new NotaItemProdutoCombustivelModel { CodigoProdutoANP = "820101034", Encerrante = new NotaItemImpostoCIDEEncerranteModel { NumeroIdentificacaoBico = "1" }, PercentualIndiceMisturaBiodiesel = "14.0000" };
+            nota.InformacaoNota.Itens[0].Imposto = new NotaItemImpostoModel
+            {
+                ICMS = new NotaItemImpostoICMSModel { ICMS53 = new NotaItemImpostoICMS53Model { CodigoSituacaoTributaria = "53", QuantidadeTributada = "10.0000", ValorICMSProprioDevido = "5.00" } }
+            };
+
+            EnvioNotaModel envio = new EnvioNotaConstrutor(nota, string.Empty, false).GerarDocumento();
+
+            XmlNamespaceManager nomes = Fabrica.Nomes(envio.Documento);
+            XmlNode informacao = envio.Documento.SelectSingleNode("/n:NFe/n:infNFe", nomes);
+            Assert.Equal("PORTO DE SANTOS", informacao.SelectSingleNode("n:exporta/n:xLocExporta", nomes)?.InnerText);
+            Assert.Equal("SP000002", informacao.SelectSingleNode("n:det/n:prod/n:cBenef/following-sibling::*[1][self::n:gCred]/n:cCredPresumido", nomes)?.InnerText);
+            Assert.Equal("pBio", informacao.SelectSingleNode("n:det/n:prod/n:comb/n:encerrante/following-sibling::*[1]", nomes)?.LocalName);
+            Assert.Equal("10.0000", informacao.SelectSingleNode("n:det/n:imposto/n:ICMS/n:ICMS53/n:qBCMono", nomes)?.InnerText);
+            Assert.Equal(2, new NotaCarregarUtilitario().Carrega_Nota(envio.Documento.OuterXml, false).InformacaoNota.AutorizadosUtilizarArquivoXML.Length);
         }
 
         [Fact]
@@ -102,6 +135,14 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Tests
             Assert.Equal(envio.QRCode, envio.DocumentoAssinado.SelectSingleNode("/n:NFe/n:infNFeSupl/n:qrCode", nomes).InnerText);
             Assert.Single(envio.DocumentoAssinado.SelectNodes("/n:NFe/ds:Signature", nomes));
             Assert.True(Fabrica.AssinaturasValidas(envio.DocumentoAssinado));
+
+            // In contingency the QR code carries the day of emission as written, whatever the machine's zone.
+            NotaModel contingencia = Fabrica.Nota("65", 9);
+            contingencia.InformacaoNota.Identificacao.DataHoraEmissao = "2026-12-07T23:30:00-03:00";
+            contingencia.InformacaoSuplementar = new NotaSuplementarModel { UrlChave = "https://nfce.exemplo/consulta" };
+            EnvioNotaModel envioContingencia = new EnvioNotaConstrutor(contingencia, string.Empty, false).GerarDocumento();
+            envioContingencia = new EnvioNotaAssinarConstrutor(Fabrica.Certificado, contingencia, envioContingencia, UrlQRCode, 2, "1", "CSC123").GerarDocumentoAssinado(true);
+            Assert.Equal("07", envioContingencia.QRCode.Substring(UrlQRCode.Length).Split('|')[3]);
         }
 
         [Fact]

@@ -2,8 +2,11 @@ using System.IO;
 using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
+using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Cancelar.Envio;
 using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Consulta.Status.Envio;
 using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Consulta.Status.Retorno;
+using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Inutilizacao.Envio;
+using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Base;
 using Xunit;
 
 namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Tests
@@ -36,6 +39,31 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Tests
             Assert.Equal("35", retorno.UnidadeFederativa);
             Assert.Equal("2026-12-14T10:00:00-03:00", retorno.DataHoraRecebimento);
             Assert.Equal("1", retorno.TempoMedioResposta);
+        }
+
+        private static XmlDocument Escrever<T>(T pedido, XmlSerializerNamespaces declaracoes)
+        {
+            StringWriter escrita = new StringWriter();
+            new XmlSerializer(typeof(T)).Serialize(escrita, pedido, declaracoes);
+            XmlDocument documento = new XmlDocument();
+            documento.LoadXml(escrita.ToString());
+            return documento;
+        }
+
+        [Fact]
+        public void Pedidos_sao_escritos_no_namespace_do_portal()
+        {
+            CancelarModel cancelamento = new CancelarModel { Versao = "2.00" };
+            cancelamento.ClsNFE_Cancelar_Inf.Chave = Fabrica.Chave();
+            InutilizacaoModel inutilizacao = new InutilizacaoModel { Versao = "4.00", InutilizacaoInformacao = new InutilizacaoInformacaoModel { Ano = "26" } };
+            NotaModel nota = Fabrica.Nota();
+
+            XmlDocument documento = Escrever(cancelamento, cancelamento.xmlns);
+            Assert.Equal(Fabrica.Chave(), documento.SelectSingleNode("/n:cancNFe/n:infCanc/n:chNFe", Fabrica.Nomes(documento))?.InnerText);
+            documento = Escrever(inutilizacao, inutilizacao.xmlns);
+            Assert.Equal("INUTILIZAR", documento.SelectSingleNode("/n:inutNFe/n:infInut/n:xServ", Fabrica.Nomes(documento))?.InnerText);
+            documento = Escrever(nota, nota.xmlns);
+            Assert.Equal("150.00", documento.SelectSingleNode("/n:NFe/n:infNFe/n:total/n:ICMSTot/n:vNF", Fabrica.Nomes(documento))?.InnerText);
         }
     }
 }

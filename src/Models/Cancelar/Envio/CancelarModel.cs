@@ -5,11 +5,11 @@ using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Resources;
 namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Cancelar.Envio
 {
     /// <summary>
-    /// Root of a cancellation request. The root has no namespace of its own; it comes from the
-    /// default namespace declared in the constructor.
+    /// Root of a cancellation request, in the portal namespace, which the constructor also
+    /// declares as the default one.
     /// </summary>
     [Serializable]
-    [XmlRoot(ElementName = "cancNFe")]
+    [XmlRoot(ElementName = "cancNFe", Namespace = DocumentoEletronicoResource.GovPortalNacionalResource)]
     public class CancelarModel
     {
         [XmlAttribute("versao")]

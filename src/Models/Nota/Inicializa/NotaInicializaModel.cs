@@ -26,7 +26,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Inicializa
 
                 if (arquivo == true)
                 {
-                    var fs = new FileStream(arquivoNota, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+                    using var fs = new FileStream(arquivoNota, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     XmlDoc.Load(fs);
                 }
                 else
@@ -67,7 +67,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Inicializa
 
                 if (arquivo == true)
                 {
-                    var fs = new FileStream(arquivoNotaProtocolo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
+                    using var fs = new FileStream(arquivoNotaProtocolo, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                     XmlDoc.Load(fs);
                 }
                 else

@@ -30,7 +30,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Consulta.Situacao.Ane
         {
             xmlns = new XmlSerializerNamespaces();
             xmlns.Add("ds", "http://www.w3.org/2000/09/xmldsig#");
-            xmlns.Add("xsi", "http://www.w3.org/2001/XMLSchema-ins");
+            xmlns.Add("xsi", "http://www.w3.org/2001/XMLSchema-instance");
         }
     }
 }

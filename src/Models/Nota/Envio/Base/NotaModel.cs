@@ -9,7 +9,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Base
     /// Modelo para envio de informativo de emissao de nota para transmissão do <see cref="XmlRootAttribute"/> 'NFe'.
     /// </summary>
     [Serializable]
-    [XmlRoot(ElementName = DocumentoEletronicoResource.GovElementoNota)]
+    [XmlRoot(ElementName = DocumentoEletronicoResource.GovElementoNota, Namespace = DocumentoEletronicoResource.GovPortalNacionalResource)]
     public class NotaModel
     {
         /// <summary>
@@ -17,9 +17,8 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Base
         /// </summary>
         public NotaModel()
         {
-            // XmlRoot on this class sets no namespace. The default declaration added below is what
-            // ties the serialized root and its unqualified children to the portal namespace on
-            // output.
+            // XmlRoot puts the root and its children in the portal namespace. The default
+            // declaration added below declares it once on the root.
             xmlns = new XmlSerializerNamespaces();
             // An empty prefix makes the portal namespace the default xmlns. Elements are then
             // written without a prefix, and the serializer does not generate one of its own.

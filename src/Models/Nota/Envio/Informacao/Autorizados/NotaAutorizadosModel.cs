@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Informacao.Autorizados
 {
     /// <summary>
-    /// Written as "autXML". Only one entry is held here, because the type is not an array.
+    /// One "autXML" entry; the invoice holds an array of them.
     /// </summary>
     [Serializable]
     public class NotaAutorizadosModel 

@@ -48,8 +48,11 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Informacao
 		[XmlElement(ElementName = "entrega")]
 		public NotaEntregaModel Entrega { get; set; }
 
+		/// <summary>
+		/// Each entry becomes its own "autXML" element.
+		/// </summary>
 		[XmlElement(ElementName = "autXML")]
-		public NotaAutorizadosModel AutorizadosUtilizarArquivoXML { get; set; }
+		public NotaAutorizadosModel[] AutorizadosUtilizarArquivoXML { get; set; }
 
 		/// <summary>
 		/// Repeated "det" elements with no wrapper. The indexer below depends on this array having

@@ -13,7 +13,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Informacao
 		[XmlElement(ElementName = "UFSaidaPais")]
 		public string UnidadeFederativaSaidaPais { get; set; }
 
-		[XmlElement(ElementName = "xLocEmbarq")]
+		[XmlElement(ElementName = "xLocExporta")]
 		public string DescricaoLocalEmbarque { get; set; }
 
 		[XmlElement(ElementName = "xLocDespacho")]

@@ -37,9 +37,6 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Informacao
         [XmlElement(ElementName = "UFCons")]
         public string UnidadeFederativaConsumidora { get; set; }
 
-        [XmlElement(ElementName = "pBio")]
-        public string PercentualIndiceMisturaBiodiesel { get; set; }
-
         /// <summary>
         /// These types come from the tax CIDE namespace but are written here under "CIDE",
         /// "encerrante" and "origComb".
@@ -49,6 +46,9 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Informacao
 
         [XmlElement(ElementName = "encerrante")]
         public NotaItemImpostoCIDEEncerranteModel Encerrante { get; set; }
+
+        [XmlElement(ElementName = "pBio")]
+        public string PercentualIndiceMisturaBiodiesel { get; set; }
 
         /// <summary>
         /// Each origin is written as its own repeated "origComb" element.

@@ -40,6 +40,12 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Informacao
         [XmlElement(ElementName = "cBenef")]
         public string CodigoBeneficioFiscal { get; set; }
 
+        /// <summary>
+        /// The presumed credit, grouped under "gCred" right after the benefit code.
+        /// </summary>
+        [XmlElement(ElementName = "gCred")]
+        public NotaItemProdutoCreditoPresumidoModel CreditoPresumido { get; set; }
+
         [XmlElement(ElementName = "EXTIPI")]
         public string EXTIPI { get; set; }
 
@@ -97,15 +103,6 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Informacao
 
         [XmlElement(ElementName = "nItemPed")]
         public string NumeroItemPedido { get; set; }
-
-        [XmlElement(ElementName = "cCredPresumido")]
-        public string CodigoCreditoPresumido { get; set; }
-
-        [XmlElement(ElementName = "pCredPresumido")]
-        public string AliquotaCreditoPresumido { get; set; }
-
-        [XmlElement(ElementName = "vCredPresumido")]
-        public string ValorCreditoPresumido { get; set; }
 
         /// <summary>
         /// Traceability entries repeat as sibling "rastro" elements. A null array emits none.

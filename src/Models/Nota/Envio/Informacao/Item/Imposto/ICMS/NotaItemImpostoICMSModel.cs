@@ -30,11 +30,8 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Envio.Informacao
         [XmlElement(ElementName = "ICMS51")]
         public NotaItemImpostoICMS51Model ICMS51 { get; set; }
 
-        /// <summary>
-        /// Written under the ICMS53 element name, whatever class it is filled from.
-        /// </summary>
         [XmlElement(ElementName = "ICMS53")]
-        public NotaItemImpostoICMS51Model ICMS53 { get; set; }
+        public NotaItemImpostoICMS53Model ICMS53 { get; set; }
 
         [XmlElement(ElementName = "ICMS60")]
         public NotaItemImpostoICMS60Model ICMS60 { get; set; }
