@@ -10,30 +10,30 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Utilitario
         /// </summary>
         public static int Modulo10DigitoVerificador(string numero)
         {
-            string variavel = string.Empty;
+            string pesos = string.Empty;
             int soma = 0;
-            int funcao = 2;
+            int peso = 2;
             int resto;
 
             for (int i = 0; i <= numero.Length - 1; i++)
             {
                 // Prepending means the last digit of numero always gets weight 2.
-                variavel = funcao.ToString() + variavel;
+                pesos = peso.ToString() + pesos;
 
-                if (funcao == 9)
+                if (peso == 9)
                 {
-                    funcao = 2;
+                    peso = 2;
                 }
                 else
                 {
-                    funcao += 1;
+                    peso += 1;
                 }
             }
 
             for (int i = 0; i <= numero.Length - 1; i++)
             {
                 // Every character of numero must be a digit, or int.Parse throws.
-                soma += int.Parse(numero.Substring(i, 1).ToString()) * int.Parse(variavel.Substring(i, 1).ToString());
+                soma += int.Parse(numero.Substring(i, 1)) * int.Parse(pesos.Substring(i, 1));
             }
 
             resto = 10 - (soma % 10);
@@ -52,28 +52,28 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Utilitario
         /// </summary>
         public static int Modulo11DigitoVerificador(string numero)
         {
-            string variavel = "";
+            string pesos = "";
             int soma = 0;
-            int funcao = 2;
+            int peso = 2;
             int resto;
 
             for (int i = 0; i <= numero.Length - 1; i++)
             {
-                variavel = funcao.ToString() + variavel;
+                pesos = peso.ToString() + pesos;
 
-                if (funcao == 9)
+                if (peso == 9)
                 {
-                    funcao = 2;
+                    peso = 2;
                 }
                 else
                 {
-                    funcao += 1;
+                    peso += 1;
                 }
             }
 
             for (int i = 0; i <= numero.Length - 1; i++)
             {
-                soma += int.Parse(numero.Substring(i, 1).ToString()) * int.Parse(variavel.Substring(i, 1).ToString());
+                soma += int.Parse(numero.Substring(i, 1)) * int.Parse(pesos.Substring(i, 1));
             }
 
             resto = soma * 10 % 11;
@@ -92,27 +92,27 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Utilitario
         /// </summary>
         public static int Modulo9DigitoVerificador(string numero)
         {
-            string variavel = string.Empty;
+            string pesos = string.Empty;
             int soma = 0;
-            int funcao = 0;
+            int peso = 0;
 
             for (int i = 0; i <= numero.Substring(0, 8).Length - 1; i++)
             {
-                variavel = funcao.ToString() + variavel;
+                pesos = peso.ToString() + pesos;
 
-                if (funcao == 8)
+                if (peso == 8)
                 {
-                    funcao = 1;
+                    peso = 1;
                 }
                 else
                 {
-                    funcao += 1;
+                    peso += 1;
                 }
             }
 
             for (int i = 0; i <= numero.Substring(0, 8).Length - 1; i++)
             {
-                soma += int.Parse(numero.Substring(i, 1).ToString()) * int.Parse(variavel.Substring(i, 1).ToString());
+                soma += int.Parse(numero.Substring(i, 1)) * int.Parse(pesos.Substring(i, 1));
             }
 
             return soma % 9;
@@ -125,9 +125,9 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Utilitario
         /// </summary>
         public static int Modulo11DigitoVerificador(string numero, int contadorMinimo, int contadorMaximo, int totalInicial, string dOUe)
         {
-            string literal = string.Empty;
-            int literalContador = contadorMinimo;
-            int literalTotal = totalInicial;
+            string pesos = string.Empty;
+            int peso = contadorMinimo;
+            int soma = totalInicial;
             int resto;
 
             for (int i = 0; i <= numero.Length - 1; i++)
@@ -136,29 +136,29 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Utilitario
                 // prepends, so the rightmost digit gets it.
                 if (dOUe.ToUpper() == "D")
                 {
-                    literal += literalContador.ToString();
+                    pesos += peso.ToString();
                 }
                 else
                 {
-                    literal = literalContador.ToString() + literal;
+                    pesos = peso.ToString() + pesos;
                 }
 
-                if (literalContador == contadorMaximo)
+                if (peso == contadorMaximo)
                 {
-                    literalContador = contadorMinimo;
+                    peso = contadorMinimo;
                 }
                 else
                 {
-                    literalContador += 1;
+                    peso += 1;
                 }
             }
 
             for (int i = 0; i <= numero.Length - 1; i++)
             {
-                literalTotal += int.Parse(numero.Substring(i, 1).ToString()) * int.Parse(literal.Substring(i, 1).ToString());
+                soma += int.Parse(numero.Substring(i, 1)) * int.Parse(pesos.Substring(i, 1));
             }
 
-            resto = literalTotal * 10 % 11;
+            resto = soma * 10 % 11;
 
             if (resto >= 10)
             {
@@ -174,45 +174,45 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Utilitario
         /// </summary>
         public static int Modulo10DigitoVerificador(string numero, int contadorMinimo, int ContadorMaximo, int totalInicial, string dOUe)
         {
-            string literal = string.Empty;
-            int literalContador = contadorMinimo;
-            int literalTotal = totalInicial;
-            int quociente;
+            string pesos = string.Empty;
+            int peso = contadorMinimo;
+            int soma = totalInicial;
+            int resto;
 
             for (int i = 0; i <= numero.Length - 1; i++)
             {
                 if (dOUe.ToUpper() == "D")
                 {
-                    literal += literalContador.ToString();
+                    pesos += peso.ToString();
                 }
                 else
                 {
-                    literal = literalContador.ToString() + literal;
+                    pesos = peso.ToString() + pesos;
                 }
 
-                if (literalContador == ContadorMaximo)
+                if (peso == ContadorMaximo)
                 {
-                    literalContador = contadorMinimo;
+                    peso = contadorMinimo;
                 }
                 else
                 {
-                    literalContador += 1;
+                    peso += 1;
                 }
             }
 
             for (int i = 0; i <= numero.Length - 1; i++)
             {
-                literalTotal += int.Parse(numero.Substring(i, 1).ToString()) * int.Parse(literal.Substring(i, 1).ToString());
+                soma += int.Parse(numero.Substring(i, 1)) * int.Parse(pesos.Substring(i, 1));
             }
 
-            quociente = 10 - (literalTotal % 10);
+            resto = 10 - (soma % 10);
 
-            if (quociente >= 10)
+            if (resto >= 10)
             {
-                quociente = 0;
+                resto = 0;
             }
 
-            return quociente;
+            return resto;
         }
 
         /// <summary>
@@ -220,37 +220,37 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Utilitario
         /// </summary>
         public static int Modulo9DigitoVerificador(string numero, int contadorMinimo, int contadorMaximo, int totalInicial, string dOUe)
         {
-            string literal = string.Empty;
-            int literalContador = contadorMinimo;
-            int literalTotal = totalInicial;
+            string pesos = string.Empty;
+            int peso = contadorMinimo;
+            int soma = totalInicial;
 
             for (int i = 0; i <= numero.Substring(0, 8).Length - 1; i++)
             {
                 if (dOUe.ToUpper() == "D")
                 {
-                    literal += literalContador.ToString();
+                    pesos += peso.ToString();
                 }
                 else
                 {
-                    literal = literalContador.ToString() + literal;
+                    pesos = peso.ToString() + pesos;
                 }
 
-                if (literalContador == contadorMaximo)
+                if (peso == contadorMaximo)
                 {
-                    literalContador = contadorMinimo;
+                    peso = contadorMinimo;
                 }
                 else
                 {
-                    literalContador += 1;
+                    peso += 1;
                 }
             }
 
             for (int i = 0; i <= numero.Substring(0, 8).Length - 1; i++)
             {
-                literalTotal += int.Parse(numero.Substring(i, 1).ToString()) * int.Parse(literal.Substring(i, 1).ToString());
+                soma += int.Parse(numero.Substring(i, 1)) * int.Parse(pesos.Substring(i, 1));
             }
 
-            return literalTotal % 9;
+            return soma % 9;
         }
     }
 }
