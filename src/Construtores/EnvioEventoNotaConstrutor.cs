@@ -38,9 +38,8 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Construtores
                 // character.
                 XmlTextWriter XML_Writer = new XmlTextWriter(Escrita, new UTF8Encoding(false));
                 Serializador.Serialize(XML_Writer, EventoNota, EventoNota.xmlns);
-                Escrita = (MemoryStream)XML_Writer.BaseStream;
-                // The trims have empty char arrays, so they strip whitespace only.
-                xmlString = GovStringExtension.GovAsStringUTF8(Escrita.ToArray()).TrimEnd(Array.Empty<char>()).TrimStart(Array.Empty<char>());
+                // The trims strip surrounding whitespace only.
+                xmlString = GovStringExtension.GovAsStringUTF8(Escrita.ToArray()).TrimEnd().TrimStart();
                 Escrita.Close();
                 Escrita.Dispose();
                 XmlDocument XML_temp = new XmlDocument();

@@ -122,9 +122,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Construtores
                         xmlFragment.InnerXml = xmlDigitalSign.OuterXml;
                         elemento.ParentNode.AppendChild(xmlFragment);
 
-                        XmlNodeList xmlListaDigestValues = null;
-
-                        xmlListaDigestValues = xmlDigitalSign.GetElementsByTagName(DocumentoEletronicoResource.GovPalavraReservada_DigestValue);
+                        XmlNodeList xmlListaDigestValues = xmlDigitalSign.GetElementsByTagName(DocumentoEletronicoResource.GovPalavraReservada_DigestValue);
                         // The digest is read from the signature just computed, so each pass stores
                         // its own element's digest.
                         EnvioNota.DefinirDigestValue(xmlListaDigestValues[0].InnerText);

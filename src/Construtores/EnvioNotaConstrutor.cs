@@ -66,7 +66,6 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Construtores
                 // marker that LoadXml would reject.
                 var xmlTextWriter = new XmlTextWriter(memoryStreamEnvio, new UTF8Encoding(false));
                 xmlSerializer.Serialize(xmlTextWriter, Nota, Nota.xmlns);
-                memoryStreamEnvio = (MemoryStream)xmlTextWriter.BaseStream;
                 // Trimming removes surrounding whitespace so the declaration is the first thing
                 // LoadXml sees.
                 xml = memoryStreamEnvio.ToArray().GovAsStringUTF8().TrimEnd().TrimStart();

@@ -70,7 +70,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Construtores
                                                                           "</enviNFe>",
                                                                           EnvioNota.DocumentoLoteVersao,
                                                                           EnvioNota.DocumentoLoteNumero,
-                                                                          (EnvioNota.RepostaServicoSincrona != false ? 1 : 0),
+                                                                          (EnvioNota.RepostaServicoSincrona ? 1 : 0),
                                                                           EnvioNota.DocumentoAssinado.GetElementsByTagName("NFe")[0].OuterXml));
 
 

@@ -10,9 +10,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Extensions
         /// </summary>
         public static string GovAsStringUTF8(this byte[] characters)
         {
-            UTF8Encoding encoding = new UTF8Encoding();
-            string constructedString = encoding.GetString(characters);
-            return constructedString;
+            return new UTF8Encoding().GetString(characters);
         }
         /// <summary>
         /// SHA-1 of the ASCII bytes, returned as uppercase hex with no dashes. Characters outside
@@ -32,11 +30,9 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Extensions
         public static string GovConvertStringToHex(this string String)
         {
             string HexConvert = "";
-            string PlainText = String;
-            for (int IndexCounter = 0; IndexCounter < PlainText.Length; IndexCounter++)
+            for (int IndexCounter = 0; IndexCounter < String.Length; IndexCounter++)
             {
-                int GetValue = PlainText[IndexCounter];
-                HexConvert += string.Format("{0:x2}", System.Convert.ToUInt32(GetValue.ToString()));
+                HexConvert += string.Format("{0:x2}", (int)String[IndexCounter]);
             }
             return HexConvert;
         }
@@ -45,13 +41,13 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Extensions
         /// </summary>
         public static string GovConvertHexToString(this string hexString)
         {
-            string Convert = "";
+            string PlainText = "";
             while (hexString.Length > 0)
             {
-                Convert += System.Convert.ToChar(System.Convert.ToUInt32(hexString.Substring(0, 2), 16)).ToString();
+                PlainText += System.Convert.ToChar(System.Convert.ToUInt32(hexString.Substring(0, 2), 16)).ToString();
                 hexString = hexString.Substring(2, hexString.Length - 2);
             }
-            return Convert;
+            return PlainText;
         }
         /// <summary>
         /// Returns empty instead of throwing when the range is out of bounds or the string is null.

@@ -29,7 +29,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Utilitario
         /// </summary>
         public string DocumentoEletronico(int uF, string aAMM, decimal cNPJCPF, string modelo, int serie, int numeroNota, int tipoEmissao, string documento, ChaveFormato chaveNumeroRetorno)
         {
-            string chaveNumero = uF.ToString().Trim() + aAMM + cNPJCPF.ToString().FormatarCNPJ().RetirarFormatoCNPJ() + modelo + serie.ToString().AddZerosLeft(3) + numeroNota.ToString().Trim().AddZerosLeft(9) + tipoEmissao.ToString().Trim() + documento.ToString().Trim().AddZerosLeft(8);
+            string chaveNumero = uF.ToString().Trim() + aAMM + cNPJCPF.ToString().FormatarCNPJ().RetirarFormatoCNPJ() + modelo + serie.ToString().AddZerosLeft(3) + numeroNota.ToString().Trim().AddZerosLeft(9) + tipoEmissao.ToString().Trim() + documento.Trim().AddZerosLeft(8);
 
             if (chaveNumeroRetorno == ChaveFormato.ChaveNumero)
             {
