@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using System.IO;
 using System.Text;
 using System.Xml;
@@ -49,10 +48,8 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Evento.Inicializa
                 // Every element with this tag name is visited, and only those whose parent is an
                 // evento element are kept. If several match, the last one wins, because each match
                 // reloads xmlProtocolo.
-                IEnumerator retorno = xml.GetElementsByTagName(DocumentoEletronicoResource.GovTagEstruturaInformacoesInformativo).GetEnumerator();
-                while (retorno.MoveNext())
+                foreach (XmlNode nohProtocolo in xml.GetElementsByTagName(DocumentoEletronicoResource.GovTagEstruturaInformacoesInformativo))
                 {
-                    XmlNode nohProtocolo = (XmlNode)retorno.Current;
                     if (nohProtocolo.ParentNode.Name.Trim() == DocumentoEletronicoResource.GovElementoEvento)
                     {
                         // This must be set before LoadXml to take effect. It keeps the element's
@@ -104,10 +101,8 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Evento.Inicializa
 
                 // Same search as in Evento, but the parent must be the event-return element. The
                 // last matching occurrence is the one deserialized.
-                IEnumerator retornoProtocolo = xml.GetElementsByTagName(DocumentoEletronicoResource.GovTagEstruturaInformacoesInformativo).GetEnumerator();
-                while (retornoProtocolo.MoveNext())
+                foreach (XmlNode nohProtocolo in xml.GetElementsByTagName(DocumentoEletronicoResource.GovTagEstruturaInformacoesInformativo))
                 {
-                    XmlNode nohProtocolo = (XmlNode)retornoProtocolo.Current;
                     if (nohProtocolo.ParentNode.Name.Trim() == DocumentoEletronicoResource.GovRetornoInformacaoEvento)
                     {
                         xmlProtocolo.PreserveWhitespace = true;
