@@ -30,11 +30,8 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Construtores
                 {
                     // The search uses the portal namespace, so infEvento elements in any other
                     // namespace are skipped.
-                    System.Collections.IEnumerator Elements = EnvioEvento.DocumentoAssinado.GetElementsByTagName(DocumentoEletronicoResource.GovPalavraReservada_infEvento, DocumentoEletronicoResource.GovPortalNacionalResource).GetEnumerator();
-                    while (Elements.MoveNext())
+                    foreach (XmlNode ElementNode in EnvioEvento.DocumentoAssinado.GetElementsByTagName(DocumentoEletronicoResource.GovPalavraReservada_infEvento, DocumentoEletronicoResource.GovPortalNacionalResource))
                     {
-                        XmlNode ElementNode = (XmlNode)Elements.Current;
-
                         XmlDocument XmlDocumentoTemp = new XmlDocument();
                         XmlDocumentoTemp.PreserveWhitespace = false;
                         // The parent is copied before its old Signature is removed. The signature
@@ -102,15 +99,15 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Construtores
             Reference reference = new Reference();
             reference.DigestMethod = "http://www.w3.org/2000/09/xmldsig#sha1";
             reference.Uri = referencia;
-            XmlDsigEnvelopedSignatureTransform transform = new XmlDsigEnvelopedSignatureTransform();
-            reference.AddTransform(transform);
-            XmlDsigC14NTransform transf = new XmlDsigC14NTransform();
-            reference.AddTransform(transf);
+            XmlDsigEnvelopedSignatureTransform enveloped = new XmlDsigEnvelopedSignatureTransform();
+            reference.AddTransform(enveloped);
+            XmlDsigC14NTransform c14n = new XmlDsigC14NTransform();
+            reference.AddTransform(c14n);
             xml.SigningKey = Certificado.PrivateKey;
             xml.AddReference(reference);
             KeyInfo info = new KeyInfo();
-            KeyInfoX509Data data1 = new KeyInfoX509Data(Certificado);
-            info.AddClause(data1);
+            KeyInfoX509Data dados = new KeyInfoX509Data(Certificado);
+            info.AddClause(dados);
             xml.KeyInfo = info;
             xml.ComputeSignature();
             return xml.GetXml();
