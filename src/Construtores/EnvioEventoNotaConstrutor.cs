@@ -28,7 +28,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Construtores
 
         public EnvioEventoNotaModel GerarDocumento()
         {
-            EnvioEventoNotaModel documentoSchemaModel = new EnvioEventoNotaModel();
+            EnvioEventoNotaModel envioEvento = new EnvioEventoNotaModel();
             try
             {
                 MemoryStream Escrita = new MemoryStream();
@@ -39,30 +39,30 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Construtores
                 XmlTextWriter XML_Writer = new XmlTextWriter(Escrita, new UTF8Encoding(false));
                 Serializador.Serialize(XML_Writer, EventoNota, EventoNota.xmlns);
                 // The trims strip surrounding whitespace only.
-                xmlString = GovStringExtension.GovAsStringUTF8(Escrita.ToArray()).TrimEnd().TrimStart();
+                xmlString = Escrita.ToArray().GovAsStringUTF8().TrimEnd().TrimStart();
                 Escrita.Close();
                 Escrita.Dispose();
-                XmlDocument XML_temp = new XmlDocument();
-                XML_temp.PreserveWhitespace = false;
-                XML_temp.LoadXml(xmlString);
-                documentoSchemaModel.Documento = XML_temp;
+                XmlDocument documento = new XmlDocument();
+                documento.PreserveWhitespace = false;
+                documento.LoadXml(xmlString);
+                envioEvento.Documento = documento;
                 // It is parsed a second time so signing can change DocumentoAssinado without
                 // touching Documento.
-                XmlDocument XML_temp2 = new XmlDocument();
-                XML_temp2.PreserveWhitespace = false;
-                XML_temp2.LoadXml(xmlString);
-                documentoSchemaModel.DocumentoAssinado = XML_temp2;
-                documentoSchemaModel.DefinirMensagem(string.Empty);
+                XmlDocument documentoAssinado = new XmlDocument();
+                documentoAssinado.PreserveWhitespace = false;
+                documentoAssinado.LoadXml(xmlString);
+                envioEvento.DocumentoAssinado = documentoAssinado;
+                envioEvento.DefinirMensagem(string.Empty);
                 if (!ValidarSchema)
                 {
-                    documentoSchemaModel.DefinirValidado(true);
+                    envioEvento.DefinirValidado(true);
                 }
             }
             catch (Exception ex)
             {
                 throw ex;
             }
-            return documentoSchemaModel;
+            return envioEvento;
         }
     }
 }
