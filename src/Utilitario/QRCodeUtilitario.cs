@@ -1,6 +1,7 @@
 using System;
 using WelleNix.Ferramentas.Extensoes;
 using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Extensions;
+using static WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Enums.DocumentoEletronicoEnum;
 
 namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Utilitario
 {
@@ -43,12 +44,12 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Utilitario
 
             try
             {
-                var chaveGerencial = new ChaveFragmentarUtilitario();
-                chaveGerencial.Desframentar(Chave);
+                var chaveFragmentada = new ChaveFragmentarUtilitario();
+                chaveFragmentada.Desframentar(Chave);
 
-                // Emission type 1 uses the short form: key, version, environment and CSC id. Any
+                // Normal emission uses the short form: key, version, environment and CSC id. Any
                 // other type also carries day, total and digest.
-                if (chaveGerencial.TipoEmissao == 1)
+                if (chaveFragmentada.TipoEmissao == (int)GovTipoEmissaoEnum.Normal)
                 {
                     // URL is joined directly to the key with no separator, so it must already end
                     // with its query delimiter.

@@ -9,6 +9,7 @@ using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Evento.Envio;
 using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Evento.Inicializa;
 using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Anexo.Base;
 using WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Nota.Inicializa;
+using static WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Enums.DocumentoEletronicoEnum;
 
 namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Consulta.Destinatario.Retorno
 {
@@ -84,7 +85,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Consulta.Destinatario
 
                         // 2 marks a full authorized invoice whose summary is built from the
                         // invoice plus its protocol.
-                        DocumentoTipo = 2;
+                        DocumentoTipo = (int)GovDistribuicaoDocumentoEletronicoEnum.ProcessoDocumentoEletronico;
 
                         try
                         {
@@ -134,7 +135,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Consulta.Destinatario
                             DocumentoResumo.NumeroProtocolo = DocumentoProcessoProtocolo.Protocolo.NumeroProtocolo;
                             // Always sets the situation code to "1" for full documents, since a
                             // value is not present in the invoice body.
-                            DocumentoResumo.CodigoSituacaoNFe = Convert.ToString(1);
+                            DocumentoResumo.CodigoSituacaoNFe = ((int)GovDistribuicaoDocumentoEletronicoSituacaoEnum.Autorizada).ToString();
                             // Keeps the decompressed XML so the caller can store the full
                             // document.
                             DocumentoResumo.Arquivo = Documento;
@@ -155,7 +156,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Consulta.Destinatario
 
                         // 3 marks an event; resEvento below also uses 3, so DocumentoTipo does not
                         // tell a full event from a summary.
-                        DocumentoTipo = 3;
+                        DocumentoTipo = (int)GovDistribuicaoDocumentoEletronicoEnum.ProcessoEventoDocumentoEletronico;
 
                         try
                         {
@@ -205,7 +206,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Consulta.Destinatario
 
                         // 0 marks a summary; the XML is deserialized directly into the summary
                         // model.
-                        DocumentoTipo = 0;
+                        DocumentoTipo = (int)GovDistribuicaoDocumentoEletronicoEnum.ResumoDocumentoEletronico;
 
                         try 
                         {
@@ -236,7 +237,7 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Consulta.Destinatario
 
                         // Event summaries share type 3 with full events; DocumentoEventoResumo is
                         // filled in both cases.
-                        DocumentoTipo = 3;
+                        DocumentoTipo = (int)GovDistribuicaoDocumentoEletronicoEnum.ProcessoEventoDocumentoEletronico;
 
                         try
                         {
