@@ -214,12 +214,12 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Consulta.Destinatario
                             XmlSerializer deserializer = new XmlSerializer(typeof(DestinatarioRetornoDocumentoResumoModel));
 
                             // Agora, atenção para a conversão
-                            MemoryStream msdocumentoAssinado = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(Documento));
+                            MemoryStream msDocumento = new MemoryStream(System.Text.Encoding.UTF8.GetBytes(Documento));
 
                             // Agora, você deserializa o arquivo
                             DocumentoResumo = new DestinatarioRetornoDocumentoResumoModel();
                             // On failure the new empty instance created just above is kept.
-                            DocumentoResumo = (DestinatarioRetornoDocumentoResumoModel)deserializer.Deserialize(msdocumentoAssinado);
+                            DocumentoResumo = (DestinatarioRetornoDocumentoResumoModel)deserializer.Deserialize(msDocumento);
                         }
                         catch
                         {
@@ -245,12 +245,12 @@ namespace WelleNix.Parceria.WApp.Fiscal.NFE.Publica.Models.Consulta.Destinatario
                             var deserializer = new XmlSerializer(typeof(DestinatarioRetornoDocumentoEventoResumoModel));
 
                             // Agora, atenção para a conversão
-                            MemoryStream msdocumentoAssinado = new MemoryStream(Encoding.UTF8.GetBytes(Documento));
+                            MemoryStream msDocumento = new MemoryStream(Encoding.UTF8.GetBytes(Documento));
 
                             // Agora, você deserializa o arquivo
                             DocumentoEventoResumo = new DestinatarioRetornoDocumentoEventoResumoModel();
                             // On failure the new empty instance created just above is kept.
-                            DocumentoEventoResumo = (DestinatarioRetornoDocumentoEventoResumoModel)deserializer.Deserialize(msdocumentoAssinado);
+                            DocumentoEventoResumo = (DestinatarioRetornoDocumentoEventoResumoModel)deserializer.Deserialize(msDocumento);
                         }
                         catch
                         {
